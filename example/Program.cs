@@ -32,7 +32,7 @@ namespace repmntconfro_.Example
             }
             SessionManager oManager = StartSession();
             Drive(oScreen, args[1], args[2], oManager);
-            oScreen.GetType().GetMethod("FillMessageObject").Invoke(oScreen, new object[] { args[0] + " : PerformTask()", "ILBO0009", args[3] });
+            Report(oScreen, args[0] + " : PerformTask()", "ILBO0009", args[3]);
             foreach (string[] sMessage in oManager.Messages)
                 Console.WriteLine("session message: " + string.Join(" | ", sMessage));
             return 0;
@@ -55,6 +55,12 @@ namespace repmntconfro_.Example
             SessionManager oManager = new SessionManager();
             oContext.Session["SessionManager"] = oManager;
             return oManager;
+        }
+
+        /// <summary>Reports an error through the screen's FillMessageObject, which is not part of any interface.</summary>
+        public static void Report(object oScreen, string sMethod, string sErrNumber, string sErrMessage)
+        {
+            oScreen.GetType().GetMethod("FillMessageObject").Invoke(oScreen, new object[] { sMethod, sErrNumber, sErrMessage });
         }
 
         private static void Show(string sHook, object oAnswer)

@@ -1,7 +1,7 @@
 // The example host: it does the screen runtime's part for one screen and no more. It loads the screen's
 // class by its name, drives its hooks through IILBO, IContext and IIlboCallOut in the order of a screen's
-// life and prints each answer, then reports one error through the screen's FillMessageObject and prints
-// the messages that the session now holds.
+// life and prints each answer, then hands one error to each stage's error hook, reports it through the
+// screen's FillMessageObject and prints the messages that the session now holds.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -31,7 +31,7 @@ namespace repmntconfro_.Example
                 return 1;
             }
             SessionManager oManager = StartSession();
-            Drive(oScreen, args[1], args[2], oManager);
+            Drive(oScreen, args[1], args[2], oManager, args[3]);
             Report(oScreen, args[0] + " : PerformTask()", "ILBO0009", args[3]);
             foreach (string[] sMessage in oManager.Messages)
                 Console.WriteLine("session message: " + string.Join(" | ", sMessage));
@@ -73,7 +73,7 @@ namespace repmntconfro_.Example
             Console.WriteLine(sHook + " ran");
         }
 
-        private static void Drive(object oScreen, string sControlID, string sTask, ISessionManager ISManager)
+        private static void Drive(object oScreen, string sControlID, string sTask, ISessionManager ISManager, string sErrMessage)
         {
             IILBO oILBO = (IILBO)oScreen;
             IContext oScreenContext = (IContext)oScreen;
@@ -174,6 +174,30 @@ namespace repmntconfro_.Example
             oCallOut.ResetControls_Start(ref htContextItems); Ran("ResetControls_Start");
             oILBO.ResetControls(); Ran("ResetControls");
             oCallOut.ResetControls_End(ref htContextItems); Ran("ResetControls_End");
+
+            Exception ex = new Exception(sErrMessage);
+            oCallOut.InitializeControls_ErrHdlr(ref htContextItems, ref ex); Ran("InitializeControls_ErrHdlr");
+            oCallOut.ResetControls_ErrHdlr(ref htContextItems, ref ex); Ran("ResetControls_ErrHdlr");
+            oCallOut.AddViewInfo_ErrHdlr(ref htContextItems, ref ISManager, ref ISMContext, ref ex); Ran("AddViewInfo_ErrHdlr");
+            Show("GetControl_ErrHdlr", oCallOut.GetControl_ErrHdlr(ref htContextItems, ref sControlID, ref ex));
+            Show("GetDataItem_ErrHdlr", oCallOut.GetDataItem_ErrHdlr(ref sLinkID, ref sDataItem, ref nInstance, ref htContextItems, ref ex));
+            Show("GetDataItemInstances_ErrHdlr", oCallOut.GetDataItemInstances_ErrHdlr(ref sLinkID, ref sDataItem, ref htContextItems, ref ex));
+            oCallOut.SetDataItem_ErrHdlr(ref sLinkID, ref sDataItem, ref nInstance, ref sValue, ref htContextItems, ref ex); Ran("SetDataItem_ErrHdlr");
+            Show("PerformTask_ErrHdlr", oCallOut.PerformTask_ErrHdlr(sControlID, sTask, "", out sTargetURL, ref htContextItems, ref ex));
+            oCallOut.UpdateScreenData_ErrHdlr(ref sTabName, ref nodeScreenInfo, ref htContextItems, ref ex); Ran("UpdateScreenData_ErrHdlr");
+            Show("PreProcess1_ErrHdlr", oCallOut.PreProcess1_ErrHdlr(ref htContextItems, ref ex));
+            Show("PreProcess2_ErrHdlr", oCallOut.PreProcess2_ErrHdlr(ref htContextItems, ref ex));
+            Show("PreProcess3_ErrHdlr", oCallOut.PreProcess3_ErrHdlr(ref htContextItems, ref ex));
+            Show("GetContextValue_ErrHdlr", oCallOut.GetContextValue_ErrHdlr(ref sContextName, ref htContextItems, ref ex));
+            oCallOut.SetContextValue_ErrHdlr(ref sContextName, ref oContextValue, ref htContextItems, ref ex); Ran("SetContextValue_ErrHdlr");
+            oCallOut.GetScreenData_ErrHdlr(ref sTabName, ref nodeScreenInfo, ref htContextItems, ref ex); Ran("GetScreenData_ErrHdlr");
+            oCallOut.GetTaskData_ErrHdlr(ref sTabName, ref sTask, ref nodeScreenInfo, ref ex); Ran("GetTaskData_ErrHdlr");
+            Show("GetDisplayURL_ErrHdlr", oCallOut.GetDisplayURL_ErrHdlr(ref sTabName, ref ex));
+            Show("ExecuteService_ErrHdlr", oCallOut.ExecuteService_ErrHdlr(ref sTask, ref ex));
+            Show("BeginPerformTask_ErrHdlr", oCallOut.BeginPerformTask_ErrHdlr(null, reqState, ref htContextItems, ref ex));
+            Show("EndPerformTask_ErrHdlr", oCallOut.EndPerformTask_ErrHdlr(ar, ref htContextItems, ref ex));
+            Show("BeginExecuteService_ErrHdlr", oCallOut.BeginExecuteService_ErrHdlr(null, reqState, ref ex));
+            Show("EndExecuteService_ErrHdlr", oCallOut.EndExecuteService_ErrHdlr(ref ar, ref ex));
         }
     }
 }

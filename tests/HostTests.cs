@@ -29,6 +29,7 @@ namespace repmntconfro_.Tests
             Assert.Equal(0, nExit);
             Assert.Contains("PerformTask target URL = \"\"", oOut.ToString());
             Assert.Contains("EndPerformTask_End = True", oOut.ToString());
+            Assert.Contains("PerformTask_ErrHdlr = True", oOut.ToString());
             Assert.Contains("session message: ILBO0009 | Quote could not be saved | " + sScreen + " : PerformTask() |  | 5", oOut.ToString());
         }
 

@@ -1,5 +1,5 @@
 // The three screens, loaded by name as the example host loads them and driven through the runtime's
-// interfaces: every hook answers with the value that lets its stage go on.
+// interfaces: every hook, error hooks included, answers with the value that lets its stage go on.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -65,6 +65,7 @@ namespace repmntconfro_.Tests
             IMessage msg = null;
             IScreenObjectLauncher launcher = null;
             IDataBroker broker = null;
+            Exception oFailure = new Exception("Save failed"), ex = oFailure;
 
             Assert.True(oCallOut.Constructor_Start(ref ht) && oCallOut.Constructor_After_AddViewInfo(ref ht)
                 && oCallOut.Constructor_After_InitializeControls(ref ht) && oCallOut.Constructor_End(ref ht));
@@ -108,6 +109,24 @@ namespace repmntconfro_.Tests
             oCallOut.GetTaskData_End(ref sTab, ref sTask, ref node);
             Assert.Equal("", oCallOut.GetDisplayURL_Start(ref sTab));
             Assert.Equal("", oCallOut.GetDisplayURL_End(ref sTab));
+            oCallOut.InitializeControls_ErrHdlr(ref ht, ref ex);
+            oCallOut.ResetControls_ErrHdlr(ref ht, ref ex);
+            oCallOut.AddViewInfo_ErrHdlr(ref ht, ref mgr, ref ctx, ref ex);
+            Assert.Null(oCallOut.GetControl_ErrHdlr(ref ht, ref sControlID, ref ex));
+            Assert.Equal("", oCallOut.GetDataItem_ErrHdlr(ref sLinkID, ref sItem, ref nInstance, ref ht, ref ex));
+            Assert.Equal(1, oCallOut.GetDataItemInstances_ErrHdlr(ref sLinkID, ref sItem, ref ht, ref ex));
+            oCallOut.SetDataItem_ErrHdlr(ref sLinkID, ref sItem, ref nInstance, ref sValue, ref ht, ref ex);
+            Assert.True(oCallOut.PerformTask_ErrHdlr(sControlID, "Save", "", out sTargetURL, ref ht, ref ex));
+            Assert.Equal("", sTargetURL);
+            oCallOut.UpdateScreenData_ErrHdlr(ref sTab, ref node, ref ht, ref ex);
+            Assert.True(oCallOut.PreProcess1_ErrHdlr(ref ht, ref ex) && oCallOut.PreProcess2_ErrHdlr(ref ht, ref ex) && oCallOut.PreProcess3_ErrHdlr(ref ht, ref ex));
+            Assert.Null(oCallOut.GetContextValue_ErrHdlr(ref sName, ref ht, ref ex));
+            oCallOut.SetContextValue_ErrHdlr(ref sName, ref oValue, ref ht, ref ex);
+            oCallOut.GetScreenData_ErrHdlr(ref sTab, ref node, ref ht, ref ex);
+            oCallOut.GetTaskData_ErrHdlr(ref sTab, ref sTask, ref node, ref ex);
+            Assert.Equal("", oCallOut.GetDisplayURL_ErrHdlr(ref sTab, ref ex));
+            Assert.True(oCallOut.ExecuteService_ErrHdlr(ref sTask, ref ex));
+            Assert.Same(oFailure, ex);
             Assert.Empty(ht);
         }
 
@@ -126,6 +145,7 @@ namespace repmntconfro_.Tests
             IMessage msg = null;
             IScreenObjectLauncher launcher = null;
             IDataBroker broker = null;
+            Exception oFailure = new Exception("Save failed"), ex = oFailure;
 
             Assert.True(oCallOut.Constructor_Start(ref ht) && oCallOut.Constructor_After_AddViewInfo(ref ht)
                 && oCallOut.Constructor_After_InitializeControls(ref ht) && oCallOut.Constructor_End(ref ht));
@@ -164,6 +184,21 @@ namespace repmntconfro_.Tests
             oCallOut.SetContextValue_End(ref sName, ref oValue, ref ht);
             oCallOut.GetScreenData_Start(ref sTab, ref node, ref ht);
             oCallOut.GetScreenData_End(ref sTab, ref node, ref ht);
+            oCallOut.InitializeControls_ErrHdlr(ref ht, ref ex);
+            oCallOut.ResetControls_ErrHdlr(ref ht, ref ex);
+            oCallOut.AddViewInfo_ErrHdlr(ref ht, ref mgr, ref ctx, ref ex);
+            Assert.Null(oCallOut.GetControl_ErrHdlr(ref ht, ref sControlID, ref ex));
+            Assert.Equal("", oCallOut.GetDataItem_ErrHdlr(ref sLinkID, ref sItem, ref nInstance, ref ht, ref ex));
+            Assert.Equal(1, oCallOut.GetDataItemInstances_ErrHdlr(ref sLinkID, ref sItem, ref ht, ref ex));
+            oCallOut.SetDataItem_ErrHdlr(ref sLinkID, ref sItem, ref nInstance, ref sValue, ref ht, ref ex);
+            Assert.True(oCallOut.PerformTask_ErrHdlr(sControlID, "Save", "", out sTargetURL, ref ht, ref ex));
+            Assert.Equal("", sTargetURL);
+            oCallOut.UpdateScreenData_ErrHdlr(ref sTab, ref node, ref ht, ref ex);
+            Assert.True(oCallOut.PreProcess1_ErrHdlr(ref ht, ref ex) && oCallOut.PreProcess2_ErrHdlr(ref ht, ref ex) && oCallOut.PreProcess3_ErrHdlr(ref ht, ref ex));
+            Assert.Null(oCallOut.GetContextValue_ErrHdlr(ref sName, ref ht, ref ex));
+            oCallOut.SetContextValue_ErrHdlr(ref sName, ref oValue, ref ht, ref ex);
+            oCallOut.GetScreenData_ErrHdlr(ref sTab, ref node, ref ht, ref ex);
+            Assert.Same(oFailure, ex);
             Assert.Empty(ht);
         }
 
@@ -180,6 +215,7 @@ namespace repmntconfro_.Tests
             IMessage msg = null;
             IScreenObjectLauncher launcher = null;
             IDataBroker broker = null;
+            Exception oFailure = new Exception("Save failed"), ex = oFailure;
 
             Assert.True(oCallOut.BeginPerformTask_Start(null, reqState, ref ht));
             Assert.True(oCallOut.BeginPerformTask_After_Context(null, reqState, ref ht, ref ctx, ref mgr, ref msg, ref launcher, ref broker));
@@ -193,6 +229,10 @@ namespace repmntconfro_.Tests
             Assert.True(oCallOut.EndPerformTask_After_ExecuteService(ar, ref ht, ref ctx, ref mgr, ref msg, ref launcher, ref broker, ref bServiceResult));
             Assert.True(oCallOut.EndPerformTask_End(ar, ref ht, ref ctx, ref mgr, ref msg, ref launcher, ref broker, ref bServiceResult));
             Assert.True(bServiceResult);
+            Assert.True(oCallOut.BeginPerformTask_ErrHdlr(null, reqState, ref ht, ref ex) && oCallOut.EndPerformTask_ErrHdlr(ar, ref ht, ref ex));
+            Assert.True(oCallOut.BeginExecuteService_ErrHdlr(null, reqState, ref ex) && oCallOut.EndExecuteService_ErrHdlr(ref ar, ref ex));
+            Assert.Same(oFailure, ex);
+            Assert.Empty(ht);
         }
     }
 }

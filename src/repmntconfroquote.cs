@@ -45,9 +45,7 @@ namespace repmntconfro_
         {
             try
             {
-                string sDataItemValue = "";
-
-                return sDataItemValue;
+                return "";
             }
             catch (Exception eX)
             {
@@ -119,9 +117,7 @@ namespace repmntconfro_
             {
                 // Reports one instance for every data item. Returning 0 would tell the caller
                 // there is nothing to read.
-                long nInstances = 1;
-
-                return nInstances;
+                return 1;
             }
             catch (Exception eX)
             {
@@ -690,9 +686,7 @@ namespace repmntconfro_
         {
             try
             {
-                string sDataItemValue = "";
-
-                return sDataItemValue;
+                return "";
             }
             catch (Exception eX)
             {
@@ -705,9 +699,7 @@ namespace repmntconfro_
         {
             try
             {
-                string sDataItemValue = "";
-
-                return sDataItemValue;
+                return "";
             }
             catch (Exception eX)
             {
@@ -720,9 +712,7 @@ namespace repmntconfro_
         {
             try
             {
-                string sDataItemValue = "";
-
-                return sDataItemValue;
+                return "";
             }
             catch (Exception eX)
             {
@@ -735,9 +725,7 @@ namespace repmntconfro_
         {
             try
             {
-                string sDataItemValue = "";
-
-                return sDataItemValue;
+                return "";
             }
             catch (Exception eX)
             {
@@ -750,9 +738,7 @@ namespace repmntconfro_
         {
             try
             {
-                string sDataItemValue = "";
-
-                return sDataItemValue;
+                return "";
             }
             catch (Exception eX)
             {
@@ -765,9 +751,7 @@ namespace repmntconfro_
         {
             try
             {
-                string sDataItemValue = "";
-
-                return sDataItemValue;
+                return "";
             }
             catch (Exception eX)
             {
@@ -782,9 +766,7 @@ namespace repmntconfro_
         {
             try
             {
-                long nInstances = 1;
-
-                return nInstances;
+                return 1;
             }
             catch (Exception eX)
             {
@@ -797,9 +779,7 @@ namespace repmntconfro_
         {
             try
             {
-                long nInstances = 1;
-
-                return nInstances;
+                return 1;
             }
             catch (Exception eX)
             {
@@ -812,9 +792,7 @@ namespace repmntconfro_
         {
             try
             {
-                long nInstances = 1;
-
-                return nInstances;
+                return 1;
             }
             catch (Exception eX)
             {
@@ -827,9 +805,7 @@ namespace repmntconfro_
         {
             try
             {
-                long nInstances = 1;
-
-                return nInstances;
+                return 1;
             }
             catch (Exception eX)
             {
@@ -842,9 +818,7 @@ namespace repmntconfro_
         {
             try
             {
-                long nInstances = 1;
-
-                return nInstances;
+                return 1;
             }
             catch (Exception eX)
             {
@@ -857,9 +831,7 @@ namespace repmntconfro_
         {
             try
             {
-                long nInstances = 1;
-
-                return nInstances;
+                return 1;
             }
             catch (Exception eX)
             {
